@@ -1,0 +1,6 @@
+namespace CommunicationServer.Protocols.Interfaces
+{
+    internal interface ITransferObject
+    {
+    }
+}

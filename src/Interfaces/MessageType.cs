@@ -1,0 +1,9 @@
+namespace CommunicationServer.Protocols.Interfaces
+{
+    internal enum MessageType
+    {
+        TransferFile,
+        TransferMemoryStreamFile,
+        Command
+    }
+}
