@@ -33,7 +33,7 @@ namespace CommunicationServer.Protocols
             {
                 return false;
             }
-            Name = xmlNameNode.Value;
+            Name = xmlNameNode.InnerText;
             return true;
         }
         /// <summary>
