@@ -7,11 +7,11 @@ namespace CommunicationServer.Protocols.Tests
     {
         [Theory]
         [InlineData("<Database><SystemTableInfo><SystemTableValue Name='SchemaVersion' ValueAsString='12' />"
-            + "<SystemTableValue Name='DataVersion' ValueAsString='345' /></SystemTableInfo></Database>", 12, 345, "")]
+            + "<SystemTableValue Name='DataVersion' ValueAsString='345' /></SystemTableInfo></Database>", 12, 345)]
         [InlineData("<Database><SystemTableInfo><SystemTableValue Name='SchemaVersion' ValueAsString='x' />"
-            + "<SystemTableValue Name='DataVersion' ValueAsString='345' /></SystemTableInfo></Database>", -1, 345, "")]
-        [InlineData("<Database><SystemTableValue Name='SchemaVersion' ValueAsString='12' /></Database>", -1, -1, "")]
-        public void ReadsVersionsFromSystemTableInfo(string xml, long schemaVersion, long dataVersion, string name)
+            + "<SystemTableValue Name='DataVersion' ValueAsString='345' /></SystemTableInfo></Database>", -1, 345)]
+        [InlineData("<Database><SystemTableValue Name='SchemaVersion' ValueAsString='12' /></Database>", -1, -1)]
+        public void ReadsVersionsFromSystemTableInfo(string xml, long schemaVersion, long dataVersion)
         {
             XmlDocument document = new XmlDocument();
             document.LoadXml(xml);
@@ -20,7 +20,7 @@ namespace CommunicationServer.Protocols.Tests
 
             Assert.Equal(schemaVersion, info.SchemaVersion);
             Assert.Equal(dataVersion, info.DataVersion);
-            Assert.Equal(name, info.Name);
+            Assert.Equal(string.Empty, info.Name);
         }
     }
 }
