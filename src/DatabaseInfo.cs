@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 namespace CommunicationServer.Protocols
 {
-    public class DatabaseInfo : System.Object
+    public class DatabaseInfo
     {
         public Int64 SchemaVersion { get; private set; }
         public Int64 DataVersion { get; private set; }
